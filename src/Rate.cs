@@ -40,7 +40,7 @@ public class Rate : MonoBehaviour
 			
 			buttonClicked = true;
 			StartCoroutine (ResetButtonClicked ());
-			StartCoroutine (OpenULR ());
+			StartCoroutine (OpenURL ());
 		}
 	}
 
@@ -50,7 +50,7 @@ public class Rate : MonoBehaviour
 		buttonClicked = false;
 	}
 
-	IEnumerator OpenULR()
+	IEnumerator OpenURL()
 	{
 		yield return new WaitForSeconds (0.5f);
 		Application.OpenURL ("market://details?id=com.example.matchgame.free");
